@@ -203,8 +203,7 @@ namespace SinapsXNet
         * Set the checking level
         */
         public void setCheckLevel(long n) {
-            // The level is narrowed to int, so its upper 32 bits are dropped.
-            Module1.setCheckLevel((int)n); 
+            Module1.setCheckLevel(n); 
         }
 
         /* set the absolute match flag */
@@ -214,7 +213,7 @@ namespace SinapsXNet
 
         /* set use of random numbers */
         public void setUseRandom([MarshalAsAttribute(UnmanagedType.U1)] bool bVal) { 
-            Module1.useRandom = true;
+            Module1.useRandom = bVal;
         }
 
         // returns double values of the time as a C# double array
