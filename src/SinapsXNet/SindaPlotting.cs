@@ -150,9 +150,8 @@ namespace SinapsXNet
         */
         [return:MarshalAsAttribute(UnmanagedType.U1)]
         public bool get_saveFlag(long record, long flag) {
-            // The flag is narrowed to a signed byte, so only -128..127 pass unchanged; 200 becomes
-            // -56.
-            sbyte flagVal = (sbyte)flag;
+            // The flag is passed as an int, so the group flags above 127, such as 380, arrive whole.
+            int flagVal = (int)flag;
             long retVal;
 
             if (fileIs64Bit)
