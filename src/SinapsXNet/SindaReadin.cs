@@ -34,6 +34,12 @@ namespace SinapsXNet
             GC.SuppressFinalize(this);
         }
 
+        // Opens the input deck for the getters; a name that cannot be opened leaves none open.
+        public void startRead(string fileName)
+        {
+            Module1.startRead(fileName);
+        }
+
         public void finishRead()
         {
             Module1.finishRead();
