@@ -12,22 +12,26 @@ internal static partial class Module1
     internal static uint __native_dllmain_reason = uint.MaxValue;
     internal static uint __native_vcclrit_reason = uint.MaxValue;
     internal static __enative_startup_state __native_startup_state;
-    internal static bool aks, akv, ale, aku, bnf, bql, dmb, hgx, hgy, jzb, kbz, oad, oal;
+    internal static bool aks, akv, aku, bnf, bql, dmb, hgx, hgy, jzb, kbz, oad, oal;
+    internal static bool runtimeStarted;
     internal static bool useRandom, wasInFlow, convertCase, inFlow, doCompress, newBlock, killComments, checkForMid;
-    internal static int akw, auc, bll, bls, blu, blh, bne, bqh, bqq, dlq, dqa, edc, eio, ein, ggc, jza;
-    internal static int kfw, kkd, kkk, kkw, kkx, kvm, macroPassLevel;
+    internal static int auc, bll, bls, blu, blh, bne, bqh, bqq, dlq, dqa, eio, ein, jza, kfw, kvm, macroPassLevel;
+    internal static int moduleReferenceCount, versionSetting, pcWindows;
+    internal static int ntdunits, ntdunits2, recordWidth, recordStride;
     // The mid-line comment character.
     internal static sbyte midChar;
-    internal static long bbr, blz, blx, bli, egw, frj, jlg, jlk, jlu, jmj, kgp, knx, koe, koq, kor, kxq;
+    internal static long bbr, blz, blx, bli, kgp, kxq;
+    internal static long longVersionSetting, randomSeeded, undefinedUsed, useAbs, mathErrorsFound, registerUsed;
+    internal static long ntdunits64, ntdunits2_64, recordWidth64, recordStride64;
     internal static long checkLevel, haveWords, varbl0, varbl1, varbl2, fpropData, carrayData, sourceData, arrayData;
     internal static long subroutine, output, oper, flogic0, flogic1, flogic2;
-    internal static float kkr;
-    internal static double kol;
+    internal static float sigma;
+    internal static double sigma64;
     internal static uint re_syntax_options;
-    internal static ulong aqx;
-    internal static unsafe std._Fac_node* aol;
-    internal static unsafe delegate*<void>* aqy;
-    internal static unsafe delegate*<void>* aqz;
+    internal static ulong __exit_list_size;
+    internal static unsafe std._Fac_node* _Fac_head;
+    internal static unsafe delegate*<void>* __onexitbegin_m;
+    internal static unsafe delegate*<void>* __onexitend_m;
     internal static unsafe long* numspe;
     // The option buffer that initOptionStatics clears.
     internal static unsafe sbyte* kbt = (sbyte*)Marshal.AllocHGlobal(256).ToPointer();

@@ -63,14 +63,14 @@ internal static partial class Module1
     /// Closes a save file still open, opens fileName and reads its header. The header values go
     /// to the caller's fields through the out parameters; it returns nrec.
     /// </summary>
-    internal static unsafe long openSave(string fileName, int wordLength, out long ntdunits, out long ntdunits2, out double sigma)
+    internal static unsafe long openSave(string fileName, int wordLength, out long units, out long units2, out double sigmaValue)
     {
         closes();
         saveFile = openFile(fileName, "rb");
         saveWordLength = wordLength;
-        ntdunits = 0L;
-        ntdunits2 = 0L;
-        sigma = 0.0;
+        units = 0L;
+        units2 = 0L;
+        sigmaValue = 0.0;
         saveRecordCount = 0L;
         saveArrayCount = 0L;
         if (saveFile != null)
@@ -78,9 +78,9 @@ internal static partial class Module1
             // The word length was read by the caller; the header follows it.
             fseek(saveFile, 4, 0);
             saveRecordCount = readSaveWord();
-            ntdunits = readSaveWord();
-            ntdunits2 = readSaveWord();
-            sigma = readSaveReal();
+            units = readSaveWord();
+            units2 = readSaveWord();
+            sigmaValue = readSaveReal();
             accelX = readSaveReal();
             accelY = readSaveReal();
             accelZ = readSaveReal();
@@ -90,18 +90,18 @@ internal static partial class Module1
     }
     internal static int opens(string fileName)
     {
-        long first;
-        long second;
-        double sigma;
-        int result = (int)openSave(fileName, 4, out first, out second, out sigma);
-        kkk = (int)first;
-        kkd = (int)second;
-        kkr = (float)sigma;
+        long units;
+        long units2;
+        double sigmaValue;
+        int result = (int)openSave(fileName, 4, out units, out units2, out sigmaValue);
+        ntdunits = (int)units;
+        ntdunits2 = (int)units2;
+        sigma = (float)sigmaValue;
         return result;
     }
     internal static long OPENS(string fileName)
     {
-        long result = openSave(fileName, 8, out koe, out knx, out kol);
+        long result = openSave(fileName, 8, out ntdunits64, out ntdunits2_64, out sigma64);
         return result;
     }
     /// <summary>

@@ -1053,19 +1053,19 @@ internal static partial class Module1
         _app_exit_callback();
     }
     /// <summary>
-    /// Runs the exit callbacks first, then lets _cexit tear down the C runtime only if ale shows it
-    /// was started. The state is then reset so a later start sees a clean slate. It always returns
-    /// 0.
+    /// Runs the exit callbacks first, then lets _cexit tear down the C runtime only if
+    /// runtimeStarted shows it was started. The state is then reset so a later start sees a clean
+    /// slate. It always returns 0.
     /// </summary>
     internal static unsafe int UninitializeDefaultDomain(void* cookie)
     {
         _exit_callback();
         aks = false;
-        if (ale)
+        if (runtimeStarted)
         {
             _cexit();
             __native_startup_state = default(__enative_startup_state);
-            ale = false;
+            runtimeStarted = false;
         }
         akv = false;
         return 0;
@@ -1080,7 +1080,7 @@ internal static partial class Module1
         {
             // The counter is decremented before the callbacks run, and only the last user triggers
             // oon after them.
-            bool a = Interlocked.Decrement(ref akw) == 0;
+            bool a = Interlocked.Decrement(ref moduleReferenceCount) == 0;
             _app_exit_callback();
             if ((byte)((a ? 1 : 0)) != 0)
             {
@@ -1094,7 +1094,7 @@ internal static partial class Module1
     {
         try
         {
-            bool c = (byte)((Interlocked.Decrement(ref akw) == 0) ? 1 : 0) != 0;
+            bool c = (byte)((Interlocked.Decrement(ref moduleReferenceCount) == 0) ? 1 : 0) != 0;
             UninitializeAppDomain();
             if (c)
             {
@@ -1128,7 +1128,7 @@ internal static partial class Module1
             }
             finally
             {
-                Interlocked.Increment(ref akw);
+                Interlocked.Increment(ref moduleReferenceCount);
                 b = true;
             }
             ook(a);
@@ -1207,8 +1207,9 @@ internal static partial class Module1
         }
     }
     /// <summary>
-    /// Frees every node on the aol list under lock psx/psy. The lock is taken inside finally so the
-    /// locked flag always matches the real lock state, and it is released only if it was taken.
+    /// Frees every node on the _Fac_head list under lock psx/psy. The lock is taken inside finally
+    /// so the locked flag always matches the real lock state, and it is released only if it was
+    /// taken.
     /// </summary>
     internal static unsafe void _Fac_tidy_m()
     {
@@ -1227,12 +1228,12 @@ internal static partial class Module1
                 psx(lockId);
                 locked = true;
             }
-            while (aol != null)
+            while (_Fac_head != null)
             {
                 // The head is unlinked before its node is destroyed, because the next pointer
                 // lives inside the node that is being freed.
-                node = aol;
-                aol = *(std._Fac_node**)aol;
+                node = _Fac_head;
+                _Fac_head = *(std._Fac_node**)_Fac_head;
                 DestroyFacNode(node, 1u);
             }
         }
@@ -1389,9 +1390,9 @@ internal static partial class Module1
         if (AddLockReference())
         {
             IntPtr intPtr = Marshal.AllocHGlobal(256);
-            aqy = (delegate*<void>*)_encode_pointer(intPtr.ToPointer());
-            aqz = aqy;
-            aqx = 32uL;
+            __onexitbegin_m = (delegate*<void>*)_encode_pointer(intPtr.ToPointer());
+            __onexitend_m = __onexitbegin_m;
+            __exit_list_size = 32uL;
             num = 1;
         }
         return num;
@@ -2211,7 +2212,7 @@ internal static partial class Module1
     }
     internal static int GetVersionSetting()
     {
-        int result = edc;
+        int result = versionSetting;
         return result;
     }
     /// <summary>
@@ -2227,7 +2228,7 @@ internal static partial class Module1
     }
     internal static long GetLongVersionSetting()
     {
-        long result = egw;
+        long result = longVersionSetting;
         return result;
     }
     internal static long RecordBytes(long nrec, long recSize, long mrec)
@@ -2249,13 +2250,13 @@ internal static partial class Module1
     }
     /// <summary>
     /// Returns a value in [0, 1) from rand() scaled by 32768. The generator is seeded from the
-    /// current time only on the first call, and frj records that seeding has been done.
+    /// current time only on the first call, and randomSeeded records that seeding has been done.
     /// </summary>
     internal static unsafe double drand48()
     {
-        if (frj == 0)
+        if (randomSeeded == 0)
         {
-            frj = 1L;
+            randomSeeded = 1L;
             srand((uint)ReadTime(null));
         }
         double result = 0.0;
@@ -2520,7 +2521,7 @@ internal static partial class Module1
     }
     internal static void setPCWindows(int flag)
     {
-        ggc = flag;
+        pcWindows = flag;
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsSecureIteratorSet(std._Iterator_base_secure* a)
@@ -2724,38 +2725,38 @@ internal static partial class Module1
     }
     internal static long usedUndef()
     {
-        long result = jlg;
+        long result = undefinedUsed;
         return result;
     }
     internal static long usedRegister()
     {
-        long result = jmj;
+        long result = registerUsed;
         return result;
     }
     internal static long matherrors()
     {
-        long result = jlu;
+        long result = mathErrorsFound;
         return result;
     }
     internal static void setUseAbs(long n)
     {
-        jlk = n;
+        useAbs = n;
     }
     /// <summary>
     /// Resets the #..# match conditions, which clears the absolute-match flag.
     /// </summary>
     internal static void resetpound()
     {
-        jlk = 0L;
+        useAbs = 0L;
     }
     /// <summary>
     /// Reinitializes the calculation status: the undefined-value, register and math-error flags.
     /// </summary>
     internal static void reinitCalcs()
     {
-        jlg = 0L;
-        jmj = 0L;
-        jlu = 0L;
+        undefinedUsed = 0L;
+        registerUsed = 0L;
+        mathErrorsFound = 0L;
     }
     /// <summary>
     /// The result comes from plumptype, which always returns character code 84 here.
@@ -2990,7 +2991,7 @@ internal static partial class Module1
     }
     /// <summary>
     /// Flags 380 and 463 are always special. The four flags in the switch count as special only
-    /// when the version setting edc exceeds 520.
+    /// when versionSetting exceeds 520.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool IsSpecialFlag(int flag)
@@ -3002,7 +3003,7 @@ internal static partial class Module1
         }
         else
         {
-            if (edc > 520)
+            if (versionSetting > 520)
             {
                 switch (flag)
                 {
@@ -3036,42 +3037,42 @@ internal static partial class Module1
     }
     internal static int GetRecordStride()
     {
-        int result = kkx;
+        int result = recordStride;
         return result;
     }
     internal static float get_sigma()
     {
-        float result = kkr;
+        float result = sigma;
         return result;
     }
     internal static int get_ntdunits()
     {
-        int result = kkk;
+        int result = ntdunits;
         return result;
     }
     internal static int get_ntdunits2()
     {
-        int result = kkd;
+        int result = ntdunits2;
         return result;
     }
     internal static long GetRecordStride64()
     {
-        long result = kor;
+        long result = recordStride64;
         return result;
     }
     internal static double get_sigma64()
     {
-        double result = kol;
+        double result = sigma64;
         return result;
     }
     internal static long get64_ntdunits()
     {
-        long result = koe;
+        long result = ntdunits64;
         return result;
     }
     internal static long get64_ntdunits2()
     {
-        long result = knx;
+        long result = ntdunits2_64;
         return result;
     }
     internal static int GetThirdIntSetting()
@@ -3361,8 +3362,8 @@ internal static partial class Module1
     }
     /// <summary>
     /// Maps an item through plj to a 1-based record index and returns 0 when plj reports a negative
-    /// value. The incoming nl is overwritten with 1, so the kkx term always adds zero. For example,
-    /// plj returning 4 gives 5.
+    /// value. The incoming nl is overwritten with 1, so the recordStride term always adds zero. For
+    /// example, plj returning 4 gives 5.
     /// </summary>
     internal static int RecordIndex(int ic, int nl)
     {
@@ -3386,7 +3387,7 @@ internal static partial class Module1
         }
         else
         {
-            int num = num2 + 1 + kkx * (nl - 1);
+            int num = num2 + 1 + recordStride * (nl - 1);
             if (num == 0 && nl == 1)
             {
                 num = 1;
@@ -3396,8 +3397,8 @@ internal static partial class Module1
         return result;
     }
     /// <summary>
-    /// 64-bit twin of the method above, using kgp, plx, kor and oal in place of kfw, plj, kkx and
-    /// oad.
+    /// 64-bit twin of the method above, using kgp, plx, recordStride64 and oal in place of kfw,
+    /// plj, recordStride and oad.
     /// </summary>
     internal static long RecordIndex(long ic, long nl)
     {
@@ -3419,7 +3420,7 @@ internal static partial class Module1
         }
         else
         {
-            long num = num2 + 1L + kor * (nl - 1L);
+            long num = num2 + 1L + recordStride64 * (nl - 1L);
             if (num == 0 && nl == 1L)
             {
                 num = 1L;
@@ -3743,11 +3744,11 @@ internal static partial class Module1
             num2 = nelm;
         }
         num = num2;
-        // The quotient is rounded up using kkw as the record width, not nrecl. This is a true
-        // ceiling only when kkw equals nrecl. For example, with nelm 25 and both widths 10, the
+        // The quotient is rounded up using recordWidth, not nrecl. This is a true ceiling only
+        // when recordWidth equals nrecl. For example, with nelm 25 and both widths 10, the
         // quotient is 2, and 2*10 = 20 < 25, so the result is 3.
         num2 = num / nrecl;
-        if (num2 * kkw < num)
+        if (num2 * recordWidth < num)
         {
             num2++;
         }
@@ -3765,7 +3766,8 @@ internal static partial class Module1
         return result;
     }
     /// <summary>
-    /// 64-bit twin of the method above. It rounds up with koq in the same way kkw is used there.
+    /// 64-bit twin of the method above. It rounds up with recordWidth64 in the same way recordWidth
+    /// is used there.
     /// </summary>
     internal static long RecordCount(long nelm, long nrecl)
     {
@@ -3781,7 +3783,7 @@ internal static partial class Module1
         }
         num = num2;
         num2 = num / nrecl;
-        if (num2 * koq < num)
+        if (num2 * recordWidth64 < num)
         {
             num2++;
         }

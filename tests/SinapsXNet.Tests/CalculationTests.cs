@@ -21,18 +21,18 @@ namespace SinapsXNet.Tests
             Assert.False(Module1.useRandom);
 
             plotting.setUseAbs(3);
-            Assert.Equal(3L, Module1.jlk);
+            Assert.Equal(3L, Module1.useAbs);
             plotting.resetPound();
-            Assert.Equal(0L, Module1.jlk);
+            Assert.Equal(0L, Module1.useAbs);
         }
 
         [Fact]
         public void StatusFlagsReportNonzeroAndReinitCalcsClearsThem()
         {
             var plotting = new SindaPlotting();
-            Module1.jlg = 2;
-            Module1.jmj = -1;
-            Module1.jlu = 4;
+            Module1.undefinedUsed = 2;
+            Module1.registerUsed = -1;
+            Module1.mathErrorsFound = 4;
             Assert.True(plotting.usedUndef());
             Assert.True(plotting.usedRegister());
 
