@@ -289,7 +289,7 @@ internal static partial class Module1
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     public static extern unsafe int fseek(_iobuf* p0, int p1, int p2);
-    [DllImport("msvcrt", CharSet = CharSet.Ansi, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", EntryPoint = "strstr", CharSet = CharSet.Ansi, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     public static extern unsafe sbyte* qor(sbyte* p0, sbyte* p1);
@@ -353,7 +353,7 @@ internal static partial class Module1
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     public static extern unsafe int remove(sbyte* p0);
-    [DllImport("msvcrt", CharSet = CharSet.Ansi, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", EntryPoint = "strchr", CharSet = CharSet.Ansi, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     public static extern unsafe sbyte* qos(sbyte* p0, int p1);
@@ -477,7 +477,7 @@ internal static partial class Module1
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     public static extern unsafe void ptn(std.dp* p0);
-    [DllImport("msvcrt", CharSet = CharSet.Ansi, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", EntryPoint = "strpbrk", CharSet = CharSet.Ansi, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     public static extern unsafe sbyte* qot(sbyte* p0, sbyte* p1);
