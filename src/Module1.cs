@@ -903,40 +903,22 @@ internal static partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool IsInDllMain()
     {
-        int a;
-        if (__native_dllmain_reason == uint.MaxValue)
-        {
-            a = 0;
-        }
-        else
-        {
-            a = 1;
-        }
-        return (byte)a != 0;
+        return __native_dllmain_reason != uint.MaxValue;
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool IsInProcessAttach()
     {
-        return (byte)((__native_dllmain_reason == 1) ? 1 : 0) != 0;
+        return __native_dllmain_reason == 1;
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool IsInProcessDetach()
     {
-        return (byte)((__native_dllmain_reason == 0) ? 1 : 0) != 0;
+        return __native_dllmain_reason == 0;
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool IsInVcclrit()
     {
-        int a;
-        if (__native_vcclrit_reason == uint.MaxValue)
-        {
-            a = 0;
-        }
-        else
-        {
-            a = 1;
-        }
-        return (byte)a != 0;
+        return __native_vcclrit_reason != uint.MaxValue;
     }
     /// <summary>
     /// Managed code is allowed outside DllMain, and inside the vcclrit path. Inside DllMain it is
@@ -946,63 +928,27 @@ internal static partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool IsSafeForManagedCode()
     {
-        int b;
         if (__native_dllmain_reason == uint.MaxValue)
         {
-            b = 0;
+            return true;
         }
-        else
-        {
-            b = 1;
-        }
-        if ((byte)b == 0)
+        if (__native_vcclrit_reason != uint.MaxValue)
         {
             return true;
         }
-        int c;
-        if (__native_vcclrit_reason == uint.MaxValue)
-        {
-            c = 0;
-        }
-        else
-        {
-            c = 1;
-        }
-        if ((byte)c != 0)
-        {
-            return true;
-        }
-        int a;
-        if ((byte)((__native_dllmain_reason == 1) ? 1 : 0) == 0 && (byte)((__native_dllmain_reason == 0) ? 1 : 0) == 0)
-        {
-            a = 1;
-        }
-        else
-        {
-            a = 0;
-        }
-        return (byte)a != 0;
+        return __native_dllmain_reason != 1 && __native_dllmain_reason != 0;
     }
     internal static unsafe int DoNothing(void* cookie)
     {
-        GC.KeepAlive(2147483647);
+        GC.KeepAlive(int.MaxValue);
         return 0;
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool NeedsInitialization()
     {
-        int a;
         // && binds tighter than ||. The native-startup-state test therefore applies only to the
         // second alternative.
-        if (ons() && !aks || ont() && !akv && (int)__native_startup_state == 0)
-        {
-            a = 1;
-        }
-        else
-        {
-            a = 0;
-        }
-        return (byte)a != 0;
+        return ons() && !aks || ont() && !akv && __native_startup_state == 0;
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool NeedsUninitialization()
@@ -1082,7 +1028,7 @@ internal static partial class Module1
             // oon after them.
             bool a = Interlocked.Decrement(ref moduleReferenceCount) == 0;
             _app_exit_callback();
-            if ((byte)((a ? 1 : 0)) != 0)
+            if (a)
             {
                 oon();
             }
@@ -1094,7 +1040,7 @@ internal static partial class Module1
     {
         try
         {
-            bool c = (byte)((Interlocked.Decrement(ref moduleReferenceCount) == 0) ? 1 : 0) != 0;
+            bool c = Interlocked.Decrement(ref moduleReferenceCount) == 0;
             UninitializeAppDomain();
             if (c)
             {
@@ -1285,16 +1231,7 @@ internal static partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool HasLockObject()
     {
-        int a;
-        if (opz() == null)
-        {
-            a = 0;
-        }
-        else
-        {
-            a = 1;
-        }
-        return (byte)a != 0;
+        return opz() != null;
     }
     /// <summary>
     /// The first reference creates a fresh lock object and resets the count. After that, each call
