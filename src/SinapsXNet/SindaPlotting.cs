@@ -217,11 +217,9 @@ namespace SinapsXNet
 
         // returns double values of the time as a C# double array
         public double[] getDoubleTime() {
-            double[] values = new double[time.Count];
             // ToArray copies, so callers can change the returned array without touching the shared
             // list, and an empty list gives an empty array.
-            values = time.ToArray();
-            return values;
+            return time.ToArray();
         }
 
         public static List<double> DTime

@@ -47,7 +47,6 @@ namespace SinapsXNet
 
         public string getATextBlock() {
             string someText = null;
-            someText = null;
             unsafe
             {
                 sbyte* ss = Module1.getTextBlocks();
@@ -76,7 +75,6 @@ namespace SinapsXNet
 
         public string getOtherText() {
             string someText = null;
-            someText = null;
             unsafe
             {
                 sbyte* ss = Module1.getOtherText();
