@@ -258,13 +258,13 @@ internal static partial class Module1
     public static extern unsafe void pof(_bstr_t.Data_t* p0);
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern unsafe void ppq(afl* p0);
+    public static extern unsafe void ppq(ISinapsIfacePtr* p0);
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern unsafe void pps(afm* p0);
+    public static extern unsafe void pps(ISFRunnerPtr* p0);
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern unsafe void ppu(afn* p0);
+    public static extern unsafe void ppu(ISetSFInfoPtr* p0);
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe _GUID* ppv();

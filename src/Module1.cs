@@ -985,13 +985,13 @@ internal static partial class Module1
     }
     internal static unsafe void InitializeDefaultAppDomain(LanguageSupport* a)
     {
-        SetGcRoot((ae*)a, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
+        SetGcRoot((GcRoot*)a, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
         onw();
     }
     [DebuggerStepThrough]
     internal static unsafe void RegisterModuleUninitializer(LanguageSupport* a)
     {
-        SetGcRoot((ae*)a, "The C++ module failed to load during registration for the unload events.\n");
+        SetGcRoot((GcRoot*)a, "The C++ module failed to load during registration for the unload events.\n");
         psq(new EventHandler(DomainUnload));
     }
     internal static void UninitializeAppDomain()
@@ -1067,7 +1067,7 @@ internal static partial class Module1
         {
             // The stored text is the message psm reports if anything below throws. Later steps
             // replace it with a more specific text before each stage.
-            SetGcRoot((ae*)a, "The C++ module failed to load.\n");
+            SetGcRoot((GcRoot*)a, "The C++ module failed to load.\n");
             RuntimeHelpers.PrepareConstrainedRegions();
             try
             {
@@ -1086,24 +1086,24 @@ internal static partial class Module1
                 Cleanup(a, ex);
             }
             // Reports the failure with the message held in the root at the moment of the throw.
-            psm(GetGcRoot((ae*)a), ex);
+            psm(GetGcRoot((GcRoot*)a), ex);
         }
     }
     internal static unsafe LanguageSupport* ConstructLanguageSupport(LanguageSupport* a)
     {
-        CreateGcRoot((ae*)a);
+        CreateGcRoot((GcRoot*)a);
         return a;
     }
     internal static unsafe void DestructLanguageSupport(LanguageSupport* a)
     {
-        FreeGcRoot((ae*)a);
+        FreeGcRoot((GcRoot*)a);
     }
     /// <summary>
     /// The first 8 bytes of the structure hold a GCHandle as a raw integer. The handle starts with
     /// no target.
     /// </summary>
     [DebuggerStepThrough]
-    internal static unsafe ae* CreateGcRoot(ae* a)
+    internal static unsafe GcRoot* CreateGcRoot(GcRoot* a)
     {
         IntPtr intPtr = (IntPtr)GCHandle.Alloc(null);
         *(long*)a = (long)(void*)intPtr;
@@ -1114,7 +1114,7 @@ internal static partial class Module1
     /// handle to Free.
     /// </summary>
     [DebuggerStepThrough]
-    internal static unsafe void FreeGcRoot(ae* a)
+    internal static unsafe void FreeGcRoot(GcRoot* a)
     {
         IntPtr intPtr = new IntPtr(*(long*)a);
         GCHandle handle = (GCHandle)intPtr;
@@ -1125,14 +1125,14 @@ internal static partial class Module1
     /// Replaces the string the handle refers to. The handle must have been created by CreateGcRoot.
     /// </summary>
     [DebuggerStepThrough]
-    internal static unsafe ae* SetGcRoot(ae* a, string t)
+    internal static unsafe GcRoot* SetGcRoot(GcRoot* a, string t)
     {
         IntPtr intPtr = new IntPtr(*(long*)a);
         GCHandle handle = (GCHandle)intPtr;
         handle.Target = t;
         return a;
     }
-    internal static unsafe string GetGcRoot(ae* a)
+    internal static unsafe string GetGcRoot(GcRoot* a)
     {
         IntPtr intPtr = new IntPtr(*(long*)a);
         return (string)((GCHandle)intPtr).Target;
@@ -3153,24 +3153,24 @@ internal static partial class Module1
     /// raised. Any nonzero argument raises the COM error. The Init, Get and IsNull helpers for the
     /// other two interfaces follow the same rules.
     /// </summary>
-    internal static unsafe afl* InitSinapsIfacePtr(afl* a, int @null)
+    internal static unsafe ISinapsIfacePtr* InitSinapsIfacePtr(ISinapsIfacePtr* a, int @null)
     {
         *(long*)a = 0L;
         if (@null != 0)
         {
             _com_issue_error(-2147467261);
         }
-        afl* result = a;
+        ISinapsIfacePtr* result = a;
         return result;
     }
-    internal static unsafe void ReleaseSinapsIfacePtr(afl* a)
+    internal static unsafe void ReleaseSinapsIfacePtr(ISinapsIfacePtr* a)
     {
         ppq(a);
     }
     /// <summary>
     /// Raises the COM error instead of returning a null interface pointer.
     /// </summary>
-    internal static unsafe ISinapsIface* GetSinapsIface(afl* a)
+    internal static unsafe ISinapsIface* GetSinapsIface(ISinapsIfacePtr* a)
     {
         if (*(long*)a == 0L)
         {
@@ -3180,7 +3180,7 @@ internal static partial class Module1
         return result;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsSinapsIfaceNull(afl* a, int @null)
+    internal static unsafe bool IsSinapsIfaceNull(ISinapsIfacePtr* a, int @null)
     {
         if (@null != 0)
         {
@@ -3198,21 +3198,21 @@ internal static partial class Module1
         bool num2 = num != 0;
         return num2;
     }
-    internal static unsafe afm* InitSFRunnerPtr(afm* a, int @null)
+    internal static unsafe ISFRunnerPtr* InitSFRunnerPtr(ISFRunnerPtr* a, int @null)
     {
         *(long*)a = 0L;
         if (@null != 0)
         {
             _com_issue_error(-2147467261);
         }
-        afm* result = a;
+        ISFRunnerPtr* result = a;
         return result;
     }
-    internal static unsafe void ReleaseSFRunnerPtr(afm* a)
+    internal static unsafe void ReleaseSFRunnerPtr(ISFRunnerPtr* a)
     {
         pps(a);
     }
-    internal static unsafe ISFRunner* GetSFRunner(afm* a)
+    internal static unsafe ISFRunner* GetSFRunner(ISFRunnerPtr* a)
     {
         if (*(long*)a == 0L)
         {
@@ -3222,7 +3222,7 @@ internal static partial class Module1
         return result;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsSFRunnerNull(afm* a, int @null)
+    internal static unsafe bool IsSFRunnerNull(ISFRunnerPtr* a, int @null)
     {
         if (@null != 0)
         {
@@ -3240,21 +3240,21 @@ internal static partial class Module1
         bool num2 = num != 0;
         return num2;
     }
-    internal static unsafe afn* InitSetSFInfoPtr(afn* a, int @null)
+    internal static unsafe ISetSFInfoPtr* InitSetSFInfoPtr(ISetSFInfoPtr* a, int @null)
     {
         *(long*)a = 0L;
         if (@null != 0)
         {
             _com_issue_error(-2147467261);
         }
-        afn* result = a;
+        ISetSFInfoPtr* result = a;
         return result;
     }
-    internal static unsafe void ReleaseSetSFInfoPtr(afn* a)
+    internal static unsafe void ReleaseSetSFInfoPtr(ISetSFInfoPtr* a)
     {
         ppu(a);
     }
-    internal static unsafe ISetSFInfo* GetSetSFInfo(afn* a)
+    internal static unsafe ISetSFInfo* GetSetSFInfo(ISetSFInfoPtr* a)
     {
         if (*(long*)a == 0L)
         {
@@ -3264,7 +3264,7 @@ internal static partial class Module1
         return result;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsSetSFInfoNull(afn* a, int @null)
+    internal static unsafe bool IsSetSFInfoNull(ISetSFInfoPtr* a, int @null)
     {
         if (@null != 0)
         {

@@ -20,6 +20,9 @@ internal struct IUnknown { }
 internal struct ISinapsIface { }
 internal struct ISFRunner { }
 internal struct ISetSFInfo { }
+internal struct ISinapsIfacePtr { }
+internal struct ISFRunnerPtr { }
+internal struct ISetSFInfoPtr { }
 internal struct _EXCEPTION_POINTERS { }
 internal struct _GUID { }
 internal struct _PROCESS_INFORMATION { }
@@ -29,9 +32,6 @@ internal struct _finddata64i32_t { }
 internal struct _iobuf { }
 internal struct _s__ThrowInfo { }
 internal struct _variant_t { }
-internal struct afl { }
-internal struct afm { }
-internal struct afn { }
 internal struct exception { }
 internal struct re_pattern_buffer { }
 internal struct re_registers { }
@@ -43,7 +43,7 @@ namespace g
     internal static class Progress { internal enum State { } }
     internal struct LanguageSupport { }
     internal class ThisModule { }
-    internal struct ae { }
+    internal struct GcRoot { }
 }
 
 namespace std
